@@ -104,7 +104,7 @@ namespace wtutor
         public void SetFilter(int family, int filter)
         {
             string[] filenames = { "haar", "daub", "sym", "coif", "biortho", "revbiortho", "meyer" };
-            string[] lines = File.ReadAllLines("filters\\" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + ".flt");
+            string[] lines = File.ReadAllLines("filters/" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + ".flt");
 
             int filterLength = (lines.Length - 3) / 4;
             dlf = new double[filterLength];
@@ -167,8 +167,8 @@ namespace wtutor
         public void LoadPreview(int family, int filter)
         {
             string[] filenames = { "haar", "db", "sym", "coif", "bi", "revbi", "meyer" };
-            imagePreviewScale = new Bitmap("filters\\img\\" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + "s.png");
-            imagePreviewWave = new Bitmap("filters\\img\\" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + "w.png");
+            imagePreviewScale = new Bitmap("filters/img/" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + "s.png");
+            imagePreviewWave = new Bitmap("filters/img/" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + "w.png");
         }
         public void PrepareStretch(bool prepareDetail = false)
         {

@@ -17,7 +17,7 @@ namespace wtutor
 	/// </summary>
 	public partial class MainWindow : Form
 	{
-		const string StartupImageDefaultPath = @"images\lena.png";
+		const string StartupImageDefaultPath = @"images/lena.png";
 		const int Precision = 4;
 		
 		//var used for default values
@@ -273,12 +273,12 @@ namespace wtutor
 			//load basic UI
 			try
 			{
-				pictureBoxArrow1.Image = pictureBoxArrow2.Image = new Bitmap(@"resources\arrow.gif");
-				buttonRevert.Image = new Bitmap(@"resources\reset_icon.gif");
+				pictureBoxArrow1.Image = pictureBoxArrow2.Image = new Bitmap(@"resources/arrow.gif");
+				buttonRevert.Image = new Bitmap(@"resources/reset_icon.gif");
 				buttonRevert.Text = "";
-				buttonPreview.Image = new Bitmap(@"resources\eye.gif");
+				buttonPreview.Image = new Bitmap(@"resources/eye.gif");
 				buttonPreview.Text = "";
-				this.Icon = new Icon(@"resources\app_icon.ico");
+				this.Icon = new Icon(@"resources/app_icon.ico");
 			}
 			catch(Exception)
 			{
