@@ -28,7 +28,12 @@ namespace wtutor
         // Raises a control's event as the user's action would, e.g. Raise(box, "OnClick", EventArgs.Empty).
         public static void Raise(Control control, string method, EventArgs e)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        public static ImageData Data(MainWindow window)
+        {
+            return (ImageData)typeof(MainWindow).GetField("imageData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
         }
 
         public static Bitmap Picture(Form form, string name)
