@@ -755,7 +755,7 @@ namespace wtutor
         {
             x = Math.Min(Math.Max(x, 0), width - 1);
             y = Math.Min(Math.Max(y, 0), height - 1);
-            return transformedData[x, y];
+            return transformedData[y, x];
         }
 
     }
