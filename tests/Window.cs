@@ -36,6 +36,27 @@ namespace wtutor
             return (ImageData)typeof(MainWindow).GetField("imageData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
         }
 
+        public static double[,] Coefficients(ImageData data)
+        {
+            return (double[,])typeof(ImageData).GetField("transformedData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(data);
+        }
+
+        public static ToolStripMenuItem Menu(Form form, string name)
+        {
+            return Menu(form.MainMenuStrip.Items, name);
+        }
+
+        static ToolStripMenuItem Menu(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripMenuItem found = menu == null ? null : menu.Name == name ? menu : Menu(menu.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         public static Bitmap Picture(Form form, string name)
         {
             return (Bitmap)Find<PictureBox>(form, name).Image;
