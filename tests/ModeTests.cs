@@ -65,11 +65,15 @@ namespace wtutor
                 double[,] wt = Window.Coefficients(Window.Data(window));
                 Assert.Equal(0, Count(wt, c => c != 0 && Math.Abs(c) < threshold));
                 Assert.True(Count(wt, c => c == 0) > wt.Length / 2);
-                Bitmap hard = Window.Picture(window, "pictureBoxModif");
+                Bitmap hard = new Bitmap(Window.Picture(window, "pictureBoxModif"));
+                double[,] kept = (double[,])wt.Clone();
 
+                // Soft: every coefficient shrinks towards 0 by the same threshold as hard mode uses.
                 Window.Find<RadioButton>(window, "radioButtonSoft").Checked = true;
                 wt = Window.Coefficients(Window.Data(window));
-                Assert.True(Count(wt, c => c != 0 && Math.Abs(c) < threshold) > 0);
+                for (int i = 0; i < 256; i++)
+                    for (int j = 0; j < 256; j++)
+                        Assert.Equal(Math.Sign(kept[i, j]) * Math.Max(0, Math.Abs(kept[i, j]) - threshold), wt[i, j], 9);
                 Assert.True(Window.MaxDifference(hard, Window.Picture(window, "pictureBoxModif")) > 0);
 
                 AssertRefused(window, level, "0", "129", "abc");

@@ -167,6 +167,8 @@ namespace wtutor
         public void LoadPreview(int family, int filter)
         {
             string[] filenames = { "haar", "db", "sym", "coif", "bi", "revbi", "meyer" };
+            if (imagePreviewScale != null) imagePreviewScale.Dispose();
+            if (imagePreviewWave != null) imagePreviewWave.Dispose();
             imagePreviewScale = new Bitmap("filters/img/" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + "s.png");
             imagePreviewWave = new Bitmap("filters/img/" + filenames[family] + (family == 2 ? filter + 2 : filter + 1) + "w.png");
         }
@@ -330,12 +332,13 @@ namespace wtutor
             {
                 for (int i = 0; i < width; i++)
                     for (int j = 0; j < height; j++)
-                        transformedData[i, j] = Math.Sign(transformedData[i, j]) * Math.Max(0, Math.Abs(transformedData[i, j]) - sigma);
+                        transformedData[i, j] = Math.Sign(transformedData[i, j]) * Math.Max(0, Math.Abs(transformedData[i, j]) - threshold);
             }
         }
 
         unsafe private void DataToBitmap()
         {
+            if (imageModif != null) imageModif.Dispose();
             imageModif = new Bitmap(width, height, PixelFormat.Format32bppArgb);
             BitmapData bData = imageModif.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             int* p32 = (int*)bData.Scan0.ToPointer();
@@ -548,7 +551,7 @@ namespace wtutor
                 int w = width / checkPower;
                 int h = height / checkPower;
                 int size = w * h;
-                int threads = width / 32;
+                int threads = Math.Max(width / 32, 1);
 
                 convolve.BlockDimensions = threads;
                 convolve.GridDimensions = Math.Max(size / threads, 1);
@@ -654,7 +657,7 @@ namespace wtutor
                 int w = width / checkPower;
                 int h = height / checkPower;
                 int size = w * h;
-                int threads = width / 32;
+                int threads = Math.Max(width / 32, 1);
 
                 iconvolve.BlockDimensions = threads;
                 iconvolve.GridDimensions = Math.Max(size / threads, 1);
