@@ -169,6 +169,7 @@ namespace wtutor
 					}
 				}
 			}			
+			graphics.Dispose();
 			pictureBoxTransformed.Refresh();
 		}
 		
@@ -302,6 +303,7 @@ namespace wtutor
 			{
 				MessageBox.Show(ex.Message);
 				Application.Exit();
+				return;
 			}
 
 			// check whether gpu is available
@@ -483,6 +485,7 @@ namespace wtutor
 					if(mouseUp) graphics.FillRectangle(Brushes.Red, 0, 0, currentAprox, currentAprox);
 				}
 			}
+			graphics.Dispose();
 			
 			int maxLen = (int)(Math.Log(imageWidth, 2));
 			statusLabel1.Text = statusText + ' ' + (maxLen-selectedScale).ToString();
@@ -608,6 +611,7 @@ namespace wtutor
 					
 					pictureBoxOrig.Image = imageData.imageOrig;
 					
+					if(graphics != null) graphics.Dispose();
 					graphics = this.pictureBoxTransformed.CreateGraphics();
 					
 					imageData.FwdTransform();
@@ -636,6 +640,7 @@ namespace wtutor
 					
 					pictureBoxOrig.Image = imageData.imageOrig;
 					
+					if(graphics != null) graphics.Dispose();
 					graphics = this.pictureBoxTransformed.CreateGraphics();
 					
 					imageData.FwdTransform();
@@ -660,6 +665,7 @@ namespace wtutor
 					Application.Exit();
 				}
 			}
+			openFileDialog.Dispose();
 		}
 
 		void menuExit_Click(object sender, EventArgs e)
@@ -674,12 +680,12 @@ namespace wtutor
 		
 		void menuViewHelp_Click(object sender, EventArgs e)
 		{			
-			new HelpDialog().ShowDialog();
+			using(HelpDialog dialog = new HelpDialog()) dialog.ShowDialog();
 		}
 		
 		void menuAbout_Click(object sender, EventArgs e)
 		{
-			new AboutDialog().ShowDialog();
+			using(AboutDialog dialog = new AboutDialog()) dialog.ShowDialog();
 		}
 		
 		//change filters when wavelet family is changed, then call helpfunction ChangeFilters
@@ -1095,6 +1101,7 @@ namespace wtutor
 		{			
 			SelectImage form = new SelectImage();
 			form.ShowDialog();
+			form.Dispose();
 			
 			if(form.selectedImage != null)
 			{
@@ -1120,6 +1127,7 @@ namespace wtutor
 					
 					pictureBoxOrig.Image = imageData.imageOrig;
 					
+					if(graphics != null) graphics.Dispose();
 					graphics = this.pictureBoxTransformed.CreateGraphics();
 					
 					imageData.FwdTransform();
@@ -1148,6 +1156,7 @@ namespace wtutor
 					
 					pictureBoxOrig.Image = imageData.imageOrig;
 					
+					if(graphics != null) graphics.Dispose();
 					graphics = this.pictureBoxTransformed.CreateGraphics();
 					
 					imageData.FwdTransform();

@@ -117,14 +117,14 @@ namespace wtutor
             xmlDocUser.Load(m_pathUser);
 
             // English
-            foreach (XmlNode node in xmlDocEn.ChildNodes[1].ChildNodes)
+            foreach (XmlNode node in xmlDocEn.DocumentElement.ChildNodes)
             {
                 Text resource = new Text(node.Name, node.InnerText);
                 m_resources.Add(resource);
             }
 
             // Czech
-            foreach (XmlNode node in xmlDocCs.ChildNodes[1].ChildNodes)
+            foreach (XmlNode node in xmlDocCs.DocumentElement.ChildNodes)
             {
                 if (m_resources.Exists(x => x.Key == node.Name))
                     m_resources.Find(x => x.Key == node.Name).Cs = node.InnerText;
@@ -137,7 +137,7 @@ namespace wtutor
             }
 
             // User
-            foreach (XmlNode node in xmlDocUser.ChildNodes[1].ChildNodes)
+            foreach (XmlNode node in xmlDocUser.DocumentElement.ChildNodes)
             {
                 if (m_resources.Exists(x => x.Key == node.Name))
                     m_resources.Find(x => x.Key == node.Name).User = node.InnerText;
