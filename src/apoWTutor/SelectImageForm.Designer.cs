@@ -17,6 +17,11 @@ namespace wtutor
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                foreach (System.Windows.Forms.PictureBox img in new System.Windows.Forms.PictureBox[] { img1, img2, img3, img4, img5, img6, img7, img8, img9, img10 })
+                    if (img.Image != null) img.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 
