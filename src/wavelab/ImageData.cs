@@ -175,7 +175,6 @@ namespace wtutor
         public void PrepareStretch(bool prepareDetail = false)
         {
             int n = width / (int)Math.Pow(2, scale);
-            double max, min;
             double[] areaApprox = new double[n * n];
             double[] areaDetail = new double[imageSize - areaApprox.Length];
             int k1 = 0, k2 = 0;
@@ -201,8 +200,6 @@ namespace wtutor
             highCoeffA = areaApprox[areaApprox.Length - 1 - areaApprox.Length / saturationLevel];
 
             Array.Sort(areaDetail);
-            max = Math.Min(lowCoeffA, areaDetail[areaDetail.Length / saturationLevel]);
-            min = Math.Max(highCoeffA, areaDetail[areaDetail.Length - 1 - areaDetail.Length / saturationLevel]);
 
             if(prepareDetail)
             {
@@ -215,10 +212,10 @@ namespace wtutor
         {
             double highLevel = 255;
             double lowLevel = 0;
-            double Hob = isApprox ? highCoeffA : highCoeffD;
-            double Lob = isApprox ? lowCoeffA : lowCoeffD;
-            double steepness = (highLevel - lowLevel) / (Hob - Lob);
-            return steepness * (Math.Min(Hob, Math.Max(Lob, x)) - Lob) + lowLevel;
+            double highCoeff = isApprox ? highCoeffA : highCoeffD;
+            double lowCoeff = isApprox ? lowCoeffA : lowCoeffD;
+            double steepness = (highLevel - lowLevel) / (highCoeff - lowCoeff);
+            return steepness * (Math.Min(highCoeff, Math.Max(lowCoeff, x)) - lowCoeff) + lowLevel;
         }
 
         unsafe private void BitmapToData()
@@ -404,9 +401,9 @@ namespace wtutor
             double[] partRow;
             for (int scaleIt = 0; scaleIt < scale; scaleIt++)
             {
-                int checkPower = 1 << scaleIt;
-                int w = height / checkPower;
-                int h = width / checkPower;
+                int divisor = 1 << scaleIt;
+                int w = height / divisor;
+                int h = width / divisor;
                 partCol = new double[w];
 
                 for (int i = 0; i < h; i++)
@@ -492,9 +489,9 @@ namespace wtutor
             double[] partRow;
             for (int scaleIt = scale - 1; scaleIt >= 0; scaleIt--)
             {
-                int checkPower = 1 << scaleIt;
-                int w = height / checkPower;
-                int h = width / checkPower;
+                int divisor = 1 << scaleIt;
+                int w = height / divisor;
+                int h = width / divisor;
                 partRow = new double[h];
 
                 for (int j = 0; j < w; j++)
@@ -539,17 +536,17 @@ namespace wtutor
                 }
             }
 
-            double[] partCol, partRow, tempRes1, tempRes2;
-            CudaDeviceVariable<double> dlf1 = dlf;
-            CudaDeviceVariable<double> dhf1 = dhf;
-            CudaDeviceVariable<double> convOutL, convOutH, convIn;
+            double[] partCol, partRow, resLow, resHigh;
+            CudaDeviceVariable<double> dlfDevice = dlf;
+            CudaDeviceVariable<double> dhfDevice = dhf;
+            CudaDeviceVariable<double> convIn, convOutL, convOutH;
             int filterLength = dlf.Length;
 
             for (int scaleIt = 0; scaleIt < scale; scaleIt++)
             {
-                int checkPower = 1 << scaleIt;
-                int w = width / checkPower;
-                int h = height / checkPower;
+                int divisor = 1 << scaleIt;
+                int w = width / divisor;
+                int h = height / divisor;
                 int size = w * h;
                 int threads = Math.Max(width / 32, 1);
 
@@ -557,8 +554,8 @@ namespace wtutor
                 convolve.GridDimensions = Math.Max(size / threads, 1);
 
                 partCol = new double[size];
-                tempRes1 = new double[size];
-                tempRes2 = new double[size];
+                resLow = new double[size];
+                resHigh = new double[size];
 
                 for (int i = 0; i < h; i++)
                 {
@@ -567,15 +564,15 @@ namespace wtutor
                         partCol[i * w + j] = data[i, j];
                     }
                 }
-                convOutL = partCol;
+                convIn = partCol;
+                convOutL = new CudaDeviceVariable<double>(size);
                 convOutH = new CudaDeviceVariable<double>(size);
-                convIn = new CudaDeviceVariable<double>(size);
-                convolve.Run(convOutL.DevicePointer, dlf1.DevicePointer, dhf1.DevicePointer, convOutH.DevicePointer, convIn.DevicePointer, size, filterLength);
-                tempRes1 = convOutH;
-                tempRes2 = convIn;
+                convolve.Run(convIn.DevicePointer, dlfDevice.DevicePointer, dhfDevice.DevicePointer, convOutL.DevicePointer, convOutH.DevicePointer, size, filterLength);
+                resLow = convOutL;
+                resHigh = convOutH;
+                convOutL.Dispose();
                 convOutH.Dispose();
                 convIn.Dispose();
-                convOutL.Dispose();
 
                 int halfW = w / 2;
                 for (int i = 0; i < h; i++)
@@ -583,8 +580,8 @@ namespace wtutor
                     for (int j = 0; j < halfW; j++)
                     {
                         int index = i * w + j * 2;
-                        data[i, j] = tempRes1[index];
-                        data[i, halfW + j] = tempRes2[index];
+                        data[i, j] = resLow[index];
+                        data[i, halfW + j] = resHigh[index];
                     }
                 }
 
@@ -596,15 +593,15 @@ namespace wtutor
                         partRow[i + j * h] = data[i, j];
                     }
                 }
-                convOutL = partRow;
+                convIn = partRow;
+                convOutL = new CudaDeviceVariable<double>(size);
                 convOutH = new CudaDeviceVariable<double>(size);
-                convIn = new CudaDeviceVariable<double>(size);
-                convolve.Run(convOutL.DevicePointer, dlf1.DevicePointer, dhf1.DevicePointer, convOutH.DevicePointer, convIn.DevicePointer, size, filterLength);
-                tempRes1 = convOutH;
-                tempRes2 = convIn;
+                convolve.Run(convIn.DevicePointer, dlfDevice.DevicePointer, dhfDevice.DevicePointer, convOutL.DevicePointer, convOutH.DevicePointer, size, filterLength);
+                resLow = convOutL;
+                resHigh = convOutH;
+                convOutL.Dispose();
                 convOutH.Dispose();
                 convIn.Dispose();
-                convOutL.Dispose();
 
                 int halfH = h / 2;
                 for (int j = 0; j < w; j++)
@@ -612,15 +609,15 @@ namespace wtutor
                     for (int i = 0; i < halfH; i++)
                     {
                         int index = j * h + i * 2;
-                        data[i, j] = tempRes1[index];
-                        data[i + halfH, j] = tempRes2[index];
+                        data[i, j] = resLow[index];
+                        data[i + halfH, j] = resHigh[index];
                     }
                 }
             }
 
 
-            dlf1.Dispose();
-            dhf1.Dispose();
+            dlfDevice.Dispose();
+            dhfDevice.Dispose();
 
             for (int i = 0; i < width; i++)
             {
@@ -645,17 +642,17 @@ namespace wtutor
 
 
             double[] partCol, partRow;
-            double[] tempRes1;
-            double[] tempRes2;
-            CudaDeviceVariable<double> rlf1 = rlf;
-            CudaDeviceVariable<double> rhf1 = rhf;
+            double[] resLow;
+            double[] resHigh;
+            CudaDeviceVariable<double> rlfDevice = rlf;
+            CudaDeviceVariable<double> rhfDevice = rhf;
             CudaDeviceVariable<double> invLow, invHigh, invConvOut;
             int n = rlf.Length;
             for (int scaleIt = scale - 1; scaleIt >= 0; scaleIt--)
             {
-                int checkPower = 1 << scaleIt;
-                int w = width / checkPower;
-                int h = height / checkPower;
+                int divisor = 1 << scaleIt;
+                int w = width / divisor;
+                int h = height / divisor;
                 int size = w * h;
                 int threads = Math.Max(width / 32, 1);
 
@@ -663,8 +660,8 @@ namespace wtutor
                 iconvolve.GridDimensions = Math.Max(size / threads, 1);
 
                 partCol = new double[size];
-                tempRes1 = new double[size];
-                tempRes2 = new double[size];
+                resLow = new double[size];
+                resHigh = new double[size];
 
                 int halfH = h / 2;
                 for (int j = 0; j < w; j++)
@@ -672,17 +669,17 @@ namespace wtutor
                     for (int i = 0; i < halfH; i++)
                     {
                         int index = 2 * i + j * h;
-                        tempRes1[index] = data[i, j];
-                        tempRes1[index + 1] = 0;
-                        tempRes2[index] = data[i + halfH, j];
-                        tempRes2[index + 1] = 0;
+                        resLow[index] = data[i, j];
+                        resLow[index + 1] = 0;
+                        resHigh[index] = data[i + halfH, j];
+                        resHigh[index + 1] = 0;
                     }
                 }
 
                 invConvOut = new CudaDeviceVariable<double>(size);
-                invLow = tempRes1;
-                invHigh = tempRes2;
-                iconvolve.Run(invConvOut.DevicePointer, rlf1.DevicePointer, rhf1.DevicePointer, invLow.DevicePointer, invHigh.DevicePointer, size, n);
+                invLow = resLow;
+                invHigh = resHigh;
+                iconvolve.Run(invConvOut.DevicePointer, rlfDevice.DevicePointer, rhfDevice.DevicePointer, invLow.DevicePointer, invHigh.DevicePointer, size, n);
                 partCol = invConvOut;
                 invLow.Dispose();
                 invHigh.Dispose();
@@ -703,17 +700,17 @@ namespace wtutor
                     for (int j = 0; j < halfW; j++)
                     {
                         int index = i * w + 2 * j;
-                        tempRes1[index] = data[i, j];
-                        tempRes1[index + 1] = 0;
-                        tempRes2[index] = data[i, j + halfW];
-                        tempRes2[index + 1] = 0;
+                        resLow[index] = data[i, j];
+                        resLow[index + 1] = 0;
+                        resHigh[index] = data[i, j + halfW];
+                        resHigh[index + 1] = 0;
                     }
                 }
 
                 invConvOut = new CudaDeviceVariable<double>(size);
-                invLow = tempRes1;
-                invHigh = tempRes2;
-                iconvolve.Run(invConvOut.DevicePointer, rlf1.DevicePointer, rhf1.DevicePointer, invLow.DevicePointer, invHigh.DevicePointer, size, n);
+                invLow = resLow;
+                invHigh = resHigh;
+                iconvolve.Run(invConvOut.DevicePointer, rlfDevice.DevicePointer, rhfDevice.DevicePointer, invLow.DevicePointer, invHigh.DevicePointer, size, n);
                 partRow = invConvOut;
                 invLow.Dispose();
                 invHigh.Dispose();
@@ -726,8 +723,8 @@ namespace wtutor
                     }
                 }
             }
-            rlf1.Dispose();
-            rhf1.Dispose();
+            rlfDevice.Dispose();
+            rhfDevice.Dispose();
 
             for (int i = 0; i < width; i++)
             {
