@@ -429,8 +429,8 @@ namespace wtutor
 			int imageWidth = imageData.imageOrig.Width;
 			int imageHeight = imageData.imageOrig.Height;
 			
-			int selectedX = (int)(((double)e.X/(double)pictureBoxOrig.ClientSize.Width)*imageWidth);
-			int selectedY = (int)Math.Round(((double)e.Y/(double)pictureBoxOrig.ClientSize.Height)*imageHeight);
+			int selectedX = (int)(((double)e.X/pictureBoxOrig.ClientSize.Width)*imageWidth);
+			int selectedY = (int)Math.Round(((double)e.Y/pictureBoxOrig.ClientSize.Height)*imageHeight);
 
 			if(mode != Mode.Remove) mouseUp = false; //resets the selected area after MouseUp
 			
@@ -691,11 +691,11 @@ namespace wtutor
 		//change filters when wavelet family is changed, then call helpfunction ChangeFilters
 		void comboBoxFamily_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int filter = comboBoxFamily.SelectedIndex;
+			int family = comboBoxFamily.SelectedIndex;
 			
 			comboBoxFilter.Items.Clear();
 			
-			switch (filter)
+			switch (family)
 			{
 				case 0:
 					comboBoxFilter.Items.Add(Resources.Instance.Get("comboFilterHaar"));
@@ -779,7 +779,7 @@ namespace wtutor
 			switch(mode)
 			{
 				case Mode.Remove:
-					trackBarSupp.Value = 5;
+					trackBarSupp.Value = defaultSuppVal;
 					textBoxSupp.Text = defaultSuppVal.ToString() + '%';
 					trackBarDenoise.Value = defaultDenoiseVal;
 					textBoxDenoise.Text = defaultDenoiseVal.ToString();
@@ -925,27 +925,27 @@ namespace wtutor
 				buttonRevert.Location = new Point(screenWidth-buttonRevert.Width-40, tabControl.Location.Y+40);
 				
 				trackBarSupp.Location = new Point(labelSuppress.Location.X+labelSuppress.Width+100, labelDenoise.Location.Y+30);
-				labelSuppVal.Location = new Point(trackBarSupp.Location.X+defaultDenoiseVal, trackBarSupp.Location.Y-30);
-				textBoxSupp.Location = new Point(trackBarSupp.Location.X+defaultDenoiseVal+labelSuppVal.Width+20, trackBarSupp.Location.Y-30);
+				labelSuppVal.Location = new Point(trackBarSupp.Location.X+10, trackBarSupp.Location.Y-30);
+				textBoxSupp.Location = new Point(trackBarSupp.Location.X+10+labelSuppVal.Width+20, trackBarSupp.Location.Y-30);
 				
 				radioButtonHard.Location = new Point(labelDenoise.Location.X+labelDenoise.Width+100, labelDenoise.Location.Y);
-				radioButtonSoft.Location = new Point(labelDenoise.Location.X+labelDenoise.Width+100, labelDenoise.Location.Y+radioButtonHard.Height+defaultDenoiseVal);
+				radioButtonSoft.Location = new Point(labelDenoise.Location.X+labelDenoise.Width+100, labelDenoise.Location.Y+radioButtonHard.Height+10);
 				trackBarDenoise.Location = new Point(radioButtonHard.Location.X+radioButtonHard.Width+50, labelDenoise.Location.Y+30);
-				labelDenoiseVal.Location = new Point(trackBarDenoise.Location.X+defaultDenoiseVal, trackBarDenoise.Location.Y-30);
-				textBoxDenoise.Location = new Point(trackBarDenoise.Location.X+defaultDenoiseVal+labelDenoiseVal.Width+20, trackBarDenoise.Location.Y-30);
+				labelDenoiseVal.Location = new Point(trackBarDenoise.Location.X+10, trackBarDenoise.Location.Y-30);
+				textBoxDenoise.Location = new Point(trackBarDenoise.Location.X+10+labelDenoiseVal.Width+20, trackBarDenoise.Location.Y-30);
 				
 				trackBarLOD.Location = new Point(screenWidth/2-trackBarLOD.Width-100, screenHeight-statusStrip.Height-50);
 				labelLOD.Location = new Point(trackBarLOD.Location.X+30, trackBarLOD.Location.Y-30);
 				textBoxLOD.Location = new Point(trackBarLOD.Location.X+30+labelLOD.Width+20, trackBarLOD.Location.Y-30);
 				comboBoxFamily.Location = new Point(screenWidth/2+180, screenHeight-statusStrip.Height-50);
-				comboBoxFilter.Location = new Point(comboBoxFamily.Location.X+comboBoxFamily.Width+defaultDenoiseVal, comboBoxFamily.Location.Y);
-				labelFamily.Location = new Point(comboBoxFamily.Location.X+comboBoxFamily.Width/2-labelFamily.Width/2, comboBoxFamily.Location.Y-labelFamily.Height-defaultDenoiseVal);
-				labelFilter.Location = new Point(comboBoxFilter.Location.X+comboBoxFilter.Width/2-labelFilter.Width/2, comboBoxFilter.Location.Y-labelFilter.Height-defaultDenoiseVal);
+				comboBoxFilter.Location = new Point(comboBoxFamily.Location.X+comboBoxFamily.Width+10, comboBoxFamily.Location.Y);
+				labelFamily.Location = new Point(comboBoxFamily.Location.X+comboBoxFamily.Width/2-labelFamily.Width/2, comboBoxFamily.Location.Y-labelFamily.Height-10);
+				labelFilter.Location = new Point(comboBoxFilter.Location.X+comboBoxFilter.Width/2-labelFilter.Width/2, comboBoxFilter.Location.Y-labelFilter.Height-10);
 				
 				labelCuda.Location = new Point(statusStrip.Location.X+statusStrip.Width-100, statusStrip.Location.Y+5);
 				
-				buttonPreview.Location = new Point(comboBoxFilter.Location.X+comboBoxFilter.Width+defaultDenoiseVal, comboBoxFilter.Location.Y-2);
-				panelPreview.Location = new Point(this.Width-panelPreview.Width-defaultDenoiseVal, comboBoxFamily.Location.Y-panelPreview.Height-5);
+				buttonPreview.Location = new Point(comboBoxFilter.Location.X+comboBoxFilter.Width+10, comboBoxFilter.Location.Y-2);
+				panelPreview.Location = new Point(this.Width-panelPreview.Width-10, comboBoxFamily.Location.Y-panelPreview.Height-5);
 			}
 			else
 			{
